@@ -1,0 +1,6 @@
+namespace Udemy_Search_by_course_Name
+{
+    public class Udemy_Login : System.Activities.Activity
+    {
+    }
+}
